@@ -113,10 +113,10 @@ namespace MisaRel
             txt4VideoTitle.Enabled = !chk4GenerateCode.Checked;
         }
 
-        public const string cDIR_PLAYERSFOLDER = @"\Players\";
-        public const string cDIR_RESOURCESFOLDER = @"\Resources\";
-        public const string cDIR_UTILS = @"\Utils\";
-        public const string cDIR_CACHE = @"\Cache\";
+        public const string cDIR_PLAYERSFOLDER = "/Players/";
+        public const string cDIR_RESOURCESFOLDER = "/Resources/";
+        public const string cDIR_UTILS = "/Utils/";
+        public const string cDIR_CACHE = "/Cache/";
         private const string cFLE_HTMLPAGE = "index.htm";
         private const string cFLE_JSPAGE = "swfobject.js";
         private const string cFLE_CONVERTEDVIDEO = "FLVVideo.FLV";
@@ -125,8 +125,8 @@ namespace MisaRel
         private const string cEXT_PICTURE = ".PNG";
         private const string cEXT_FLASH = ".SWF";
         private const string cEXT_FLVVIDEO = ".FLV";
-        private const string cDIR_SKINS320x240 = @"\Skins320x240Sliced\";
-        private const string cDIR_SKINSYOUTUBE = @"\YouTubeSkinsSliced\";
+        private const string cDIR_SKINS320x240 = "/Skins320x240Sliced/";
+        private const string cDIR_SKINSYOUTUBE = "/YouTubeSkinsSliced/";
         
         private void btn7OpenVideoCode_Click(object sender, EventArgs e)
         {
@@ -495,7 +495,7 @@ namespace MisaRel
             fbd1OutputFolder.SelectedPath = this.txt1OutputPath.Text;
             if (this.fbd1OutputFolder.ShowDialog() == DialogResult.OK)
             {
-                this.txt1OutputPath.Text = this.fbd1OutputFolder.SelectedPath + "\\";
+                this.txt1OutputPath.Text = this.fbd1OutputFolder.SelectedPath + Path.DirectorySeparatorChar;
             }
         }
 
@@ -844,7 +844,7 @@ namespace MisaRel
             {
                 string sAudioBitRate = this.HandleComboDef(this.cmb2AudioBitRate);
                 string sSamplingRate = this.HandleComboDef(this.cmb2SamplingRate);
-                string sAudioChans = this.cmb2AudioMode.SelectedIndex.ToString().Replace("0", "");
+                string sAudioChans = ((this.cmb2AudioMode.SelectedIndex + 1) % 3).ToString().Replace("0", "");
                 string sBitRate = this.HandleComboDef(this.cmb2BitRate);
                 string sFrameRate = this.HandleComboDef(this.cmb2FrameRate);
                 string sResolution = this.HandleComboDef(this.cmb2Resolution);
@@ -1543,7 +1543,7 @@ namespace MisaRel
                     string[] files = Directory.GetFiles(dir, "*.html");
                     foreach (string file in files)
                     {
-                        this.cmbSkin320.Items.Add(dir.Substring(dir.LastIndexOf(@"\") + 1) + "/" + file.Substring(file.LastIndexOf(@"\") + 1));
+                        this.cmbSkin320.Items.Add(Path.GetFileName(dir) + "/" + Path.GetFileName(file));
                     }
                 }
             }
@@ -1558,7 +1558,7 @@ namespace MisaRel
                     string[] files = Directory.GetFiles(dir, "*.html");
                     foreach (string file in files)
                     {
-                        this.cmbSkinYouTube.Items.Add(dir.Substring(dir.LastIndexOf(@"\") + 1) + "/" + file.Substring(file.LastIndexOf(@"\") + 1));
+                        this.cmbSkinYouTube.Items.Add(Path.GetFileName(dir) + "/" + Path.GetFileName(file));
                     }
                 }
             }
