@@ -73,7 +73,7 @@ namespace MisaRel
         private void lnk4MoreInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ProcessStartInfo psi = new ProcessStartInfo("http://www.product-home.example/affiliateinfo.html");
-            Process.Start(psi);
+            ShellOpen(psi.FileName);
         }
 
         private void btn2ResetPresets_Click(object sender, EventArgs e)
@@ -88,7 +88,7 @@ namespace MisaRel
         
         private void btn6OpenOutputFolder_Click(object sender, EventArgs e)
         {
-            Process.Start(this.txt1OutputPath.Text);
+            ShellOpen(this.txt1OutputPath.Text);
         }
         
         private void cmb4WebTemplates_SelectedIndexChanged(object sender, EventArgs e)
@@ -117,7 +117,7 @@ namespace MisaRel
         public const string cDIR_RESOURCESFOLDER = "/Resources/";
         public const string cDIR_UTILS = "/Utils/";
         public const string cDIR_CACHE = "/Cache/";
-        private const string cFLE_HTMLPAGE = "index.htm";
+        private const string cFLE_HTMLPAGE = "index.html";
         private const string cFLE_JSPAGE = "swfobject.js";
         private const string cFLE_CONVERTEDVIDEO = "FLVVideo.FLV";
         private const string REGKEYNAME = @"Software\VWW";
@@ -203,7 +203,7 @@ namespace MisaRel
 
         private void lnkSkins_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://www.product-home.example/vsprogram");
+            ShellOpen("http://www.product-home.example/vsprogram");
         }
 
         private void cmbSkin320_SelectedIndexChanged(object sender, EventArgs e)
@@ -388,12 +388,12 @@ namespace MisaRel
 
         private void lnk3InstallMore_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("http://www.product-home.example/FreeBonusPlayers");
+            ShellOpen("http://www.product-home.example/FreeBonusPlayers");
         }
 
         private void btnRegForUpdates_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.product-home.example/Register-For-Updates/");
+            ShellOpen("http://www.product-home.example/Register-For-Updates/");
         }
 
         private void chk2Constrain_CheckedChanged(object sender, EventArgs e)
@@ -597,6 +597,7 @@ namespace MisaRel
             dgv2Presets.AutoGenerateColumns = false;
             dgv2Presets.DataSource = null;
             dgv2Presets.DataSource = oBS;
+            dgv2Presets.ClearSelection();
             this.dgv2Presets.Refresh();
         }
 
@@ -756,7 +757,10 @@ namespace MisaRel
                         this.cmb2Resolution.SelectedIndex = 0;
 
                     if (this.Preferences.Count > 0)
+                    {
+                        this.dgv2Presets.ClearSelection();
                         this.dgv2Presets.Rows[0].Selected = true;
+                    }
 
                     this.cmb2Resolution.Update();
 
@@ -1707,7 +1711,7 @@ namespace MisaRel
 
         private void reg_OnBuy(object sender, EventArgs e)
         {
-            Process.Start("http://www.product-home.example");
+            ShellOpen("http://www.product-home.example");
         }
 
         private void Try()
@@ -1927,6 +1931,15 @@ namespace MisaRel
         public static bool IsConnectedToInternet()
         {
             return InternetGetConnectedState(0, 0);
+        }
+
+        // Mono's shell execute doesn't hand a page or folder over to the desktop's opener, so on Unix it is started by name.
+        private static void ShellOpen(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + target + "\"");
+            else
+                Process.Start(target);
         }
 
         private void Switch(int index1, int index2)
