@@ -485,6 +485,7 @@ namespace MisaRel
             if (f.ShowDialog() == DialogResult.OK)
             {
             }
+            f.Dispose();
         }
 
         private WebTemplateList moTemplates = null;

@@ -163,10 +163,20 @@ namespace MisaRel.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        // The tests' files, from this run only.
+        static readonly string Root = Clear(Path.Combine(Path.GetTempPath(), "misarel-tests"));
+
+        static string Clear(string dir)
+        {
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
+            return dir;
+        }
+
         // A new empty folder for a test's files.
         public static string Folder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "misarel-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            string dir = Path.Combine(Root, Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(dir);
             return dir;
         }
