@@ -686,6 +686,7 @@ namespace MisaRel
                         this.RememberPlayerSelection();
                     }
 
+                    this.mbUpdatingFields = true;
                     this.cmb2Resolution.Items.Clear();
                     if (this.chk2Constrain.Checked)
                     {
@@ -756,6 +757,7 @@ namespace MisaRel
                         this.cmb2Resolution.Text = this.Resolution;
                     else
                         this.cmb2Resolution.SelectedIndex = 0;
+                    this.mbUpdatingFields = false;
 
                     if (this.Preferences.Count > 0)
                     {

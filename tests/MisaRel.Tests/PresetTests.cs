@@ -36,12 +36,16 @@ namespace MisaRel.Tests
             grid.CurrentCell = grid.Rows[1].Cells[0];
             Assert.Equal(new[] { "Medium Quality", "480x360", "25", "360", "Stereo", "64", "44,100" }, Fields(w));
             w.Get<ComboBox>("cmb2FrameRate").Text = "12";
+            w.Click("btnBack");
+            w.Next();
+            Assert.Equal(new[] { "Low Quality", "320x240", "15", "220", "Mono", "32", "22,050" }, Fields(w));
             w.Next();
             Assert.Equal(3, w.Step);
             w.Form.Close();
 
             var again = Wizard.Open(r => r.btnTry.PerformClick());
-            Assert.Equal("12", again.Form.Preferences.Single(p => p.Name == "Medium Quality").FrameRate);
+            var medium = again.Form.Preferences.Single(p => p.Name == "Medium Quality");
+            Assert.Equal(new[] { "480x360", "12" }, new[] { medium.Resolution, medium.FrameRate });
             Assert.Equal("320x240", again.Form.Preferences.Single(p => p.Name == "Low Quality").Resolution);
             again.Form.Close();
         }
