@@ -59,8 +59,9 @@ namespace FLVUtils
 
         internal static Process StartConv(string arguments)
         {
-            ProcessStartInfo psi = new ProcessStartInfo(Path.GetDirectoryName(Application.ExecutablePath) + frmWizardMain.cDIR_UTILS + "conv", arguments);
-            psi.WorkingDirectory = Path.GetDirectoryName(Application.ExecutablePath) + frmWizardMain.cDIR_UTILS;
+            string sUtils = Path.GetDirectoryName(Application.ExecutablePath) + frmWizardMain.cDIR_UTILS;
+            ProcessStartInfo psi = new ProcessStartInfo(sUtils + "conv", arguments);
+            psi.WorkingDirectory = sUtils;
             psi.UseShellExecute = false;
             psi.CreateNoWindow = true;
             psi.RedirectStandardError = true;
