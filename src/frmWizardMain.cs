@@ -97,7 +97,7 @@ namespace MisaRel
             {
                 String imgPath = Path.GetDirectoryName(Application.ExecutablePath) + cDIR_RESOURCESFOLDER + ((WebTemplate)cmb4WebTemplates.SelectedItem).Name + ".jpg";
                 if (File.Exists(imgPath))
-                    pictureBox2.Image = Image.FromFile(imgPath);
+                    ShowImage(pictureBox2, Image.FromFile(imgPath));
             }
         }
         
@@ -117,7 +117,7 @@ namespace MisaRel
         public const string cDIR_RESOURCESFOLDER = "/Resources/";
         public const string cDIR_UTILS = "/Utils/";
         public const string cDIR_CACHE = "/Cache/";
-        private const string cFLE_HTMLPAGE = "index.html";
+        private const string cFLE_HTMLPAGE = "index.htm";
         private const string cFLE_JSPAGE = "swfobject.js";
         private const string cFLE_CONVERTEDVIDEO = "FLVVideo.FLV";
         private const string REGKEYNAME = @"Software\VWW";
@@ -217,14 +217,14 @@ namespace MisaRel
                 {
                     try
                     {
-                        picSkin.Image = Image.FromFile(Application.StartupPath + cDIR_SKINS320x240 + imagePath);
+                        ShowImage(picSkin, Image.FromFile(Application.StartupPath + cDIR_SKINS320x240 + imagePath));
                     }
                     catch { }
                 }
             }
             else
             {
-                picSkin.Image = null;
+                ShowImage(picSkin, null);
             }
         }
 
@@ -239,14 +239,14 @@ namespace MisaRel
                 {
                     try
                     {
-                        picSkin.Image = Image.FromFile(Application.StartupPath + cDIR_SKINSYOUTUBE + imagePath);
+                        ShowImage(picSkin, Image.FromFile(Application.StartupPath + cDIR_SKINSYOUTUBE + imagePath));
                     }
                     catch { }
                 }
             }
             else
             {
-                picSkin.Image = null;
+                ShowImage(picSkin, null);
             }
         }
 
@@ -291,7 +291,7 @@ namespace MisaRel
             {
                 string imgPath = PlayersFolder + ((FlashPlayer)cmb3FlashPlayer.SelectedItem).PlayerImage;
                 if (File.Exists(imgPath))
-                    pic3PlayerImage.Image = Image.FromFile(imgPath);
+                    ShowImage(pic3PlayerImage, Image.FromFile(imgPath));
             }
         }
         
@@ -541,7 +541,7 @@ namespace MisaRel
             if (tabMain.SelectedIndex == 3)
             {
                 cmbSkinYouTube.Enabled = cmbSkin320.Enabled = false;
-                picSkin.Image = null;
+                ShowImage(picSkin, null);
             }
 
             if (sender == this.btnBack)
@@ -628,14 +628,16 @@ namespace MisaRel
                             if (i == 0 && isYoutube == false)
                                 firstVidNoResize = true;
 
-                            if (File.Exists(this.txt1OutputPath.Text + cFLE_CONVERTEDVIDEO) || File.Exists(this.txt1OutputPath.Text + cFLE_HTMLPAGE))
+                            string sOldVideo = this.txt1OutputPath.Text + this.gdwInputMovies.Rows[i].Cells[1].Value.ToString() + cEXT_FLVVIDEO;
+                            string sOldPage = this.txt1OutputPath.Text + this.txt4ProjectName.Text.Replace(".", string.Empty) + ".html";
+                            if (bValid1 && (File.Exists(sOldVideo) || File.Exists(sOldPage)))
                             {
                                 if (MessageBox.Show("A converted video/HTML page already exists in the output folder.\r\n\r\nDo you wish to delete them?", "Files Already Exist", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     try
                                     {
-                                        File.Delete(this.txt1OutputPath.Text + cFLE_CONVERTEDVIDEO);
-                                        File.Delete(this.txt1OutputPath.Text + cFLE_HTMLPAGE);
+                                        File.Delete(sOldVideo);
+                                        File.Delete(sOldPage);
 
                                         if (Directory.Exists(this.txt1OutputPath.Text + "images"))
                                         {
@@ -1050,8 +1052,7 @@ namespace MisaRel
                     }
                     else
                     {
-                        this.pbr5Progress.Style = ProgressBarStyle.Blocks;
-                        this.pbr5Progress.Enabled = true;
+                        this.pbr5Progress.Invoke(new ThreadStart(() => { this.pbr5Progress.Style = ProgressBarStyle.Blocks; this.pbr5Progress.Enabled = true; }));
 
                         this.UpdateCurrentTask("Downloading video " + this.gdwInputMovies.Rows[i].Cells[0].Value.ToString() + " from YouTube.com");
 
@@ -1170,10 +1171,8 @@ namespace MisaRel
             {
                 if (this != null && this.Disposing == false && this.Visible == true)
                 {
-                    if (MessageBox.Show("Error converting video.\r\n\r\n Do you want to continue?" + ex.ToString(), "Error Occured", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
-                    {
-                        this.Invoke(new ThreadStart(() => { this.ConvertComplete(); }));
-                    }
+                    MessageBox.Show("Error converting video.\r\n\r\n Do you want to continue?" + ex.ToString(), "Error Occured", MessageBoxButtons.YesNo, MessageBoxIcon.Error);
+                    this.Invoke(new ThreadStart(() => { this.ConvertComplete(); }));
                 }
             }
         }
@@ -1186,34 +1185,40 @@ namespace MisaRel
             try
             {
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
-                HttpWebResponse res = (HttpWebResponse)req.GetResponse();
-                int iMaxValue = (int)res.ContentLength;
-                mCallback(iMaxValue);
-                BinaryReader reader = new BinaryReader(res.GetResponseStream());
-
-                int runningTotal = 0;
-                int cnt;
-                using (var ms = new MemoryStream())
+                using (HttpWebResponse res = (HttpWebResponse)req.GetResponse())
+                using (BinaryReader reader = new BinaryReader(res.GetResponseStream()))
                 {
-                    while (true)
+                    // without a content length the size is unknown, and the progress bar stays as it is
+                    int iMaxValue = (int)res.ContentLength;
+                    if (iMaxValue >= 0)
+                        mCallback(iMaxValue);
+
+                    int runningTotal = 0;
+                    int cnt;
+                    using (var ms = new MemoryStream())
                     {
-                        cnt = reader.Read(buffer, 0, buffer.Length);
-                        runningTotal += cnt;
-                        dCallback(runningTotal);
-                        if (cnt <= 0)
+                        while (true)
                         {
-                            reader.Close();
-                            data = ms.ToArray();
-                            break;
+                            cnt = reader.Read(buffer, 0, buffer.Length);
+                            runningTotal += cnt;
+                            if (iMaxValue >= 0)
+                                dCallback(runningTotal);
+                            if (cnt <= 0)
+                            {
+                                reader.Close();
+                                data = ms.ToArray();
+                                break;
+                            }
+                            ms.Write(buffer, 0, cnt);
                         }
-                        ms.Write(buffer, 0, cnt);
                     }
                 }
 
-                BinaryWriter writer = new BinaryWriter(File.Open(sOutputVideo, FileMode.Create));
-                if (data != null) writer.Write(data);
-                writer.Flush();
-                writer.Close();
+                using (BinaryWriter writer = new BinaryWriter(File.Open(sOutputVideo, FileMode.Create)))
+                {
+                    if (data != null) writer.Write(data);
+                    writer.Flush();
+                }
 
                 return true;
             }
@@ -1934,6 +1939,15 @@ namespace MisaRel
         public static bool IsConnectedToInternet()
         {
             return InternetGetConnectedState(0, 0);
+        }
+
+        // Shows the picture and releases the one shown before, with its file.
+        private static void ShowImage(PictureBox box, Image image)
+        {
+            Image old = box.Image;
+            box.Image = image;
+            if (old != null)
+                old.Dispose();
         }
 
         // Mono's shell execute doesn't hand a page or folder over to the desktop's opener, so on Unix it is started by name.

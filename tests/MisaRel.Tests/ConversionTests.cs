@@ -162,10 +162,26 @@ namespace MisaRel.Tests
         }
 
         [Fact]
+        public void AnErrorWhileConvertingEndsOnStep7WhenTheUserGoesOn()
+        {
+            string dir = Wizard.Folder();
+            var w = Wizard.Tried();
+            w.Step1(dir, Wizard.Clip(dir, "a", "320x240"));
+            Directory.CreateDirectory(dir + "index.html");
+            var question = Wizard.Answer("Yes");
+
+            Convert(w);
+
+            Assert.StartsWith("Error converting video.", question());
+            w.Form.Close();
+        }
+
+        [Fact]
         public void OnlineVideoIsDownloadedThenMovedOrConvertedAndCancelClearsTheCache()
         {
             string dir = Wizard.Folder();
             byte[] served = File.ReadAllBytes(Wizard.Clip(Wizard.Folder(), "served", "320x240"));
+            int requests = 0;
             var server = new HttpListener();
             int port = new Random().Next(20000, 60000);
             server.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -177,7 +193,8 @@ namespace MisaRel.Tests
                     while (true)
                     {
                         HttpListenerContext c = server.GetContext();
-                        c.Response.ContentLength64 = served.Length;
+                        if (requests++ > 0)
+                            c.Response.ContentLength64 = served.Length; // the first answer has no length: it comes in chunks
                         c.Response.OutputStream.Write(served, 0, served.Length);
                         c.Response.Close();
                     }
