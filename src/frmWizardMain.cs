@@ -1267,8 +1267,8 @@ namespace MisaRel
             {
                 if (sComboWH.Length > 0)
                 {
-                    playerWidth = Convert.ToInt32(sComboWH.Split("x"[0])[0]);
-                    playerHeight = Convert.ToInt32(sComboWH.Split("x"[0])[1]);
+                    playerWidth = Convert.ToInt32(sComboWH.Split('x')[0]);
+                    playerHeight = Convert.ToInt32(sComboWH.Split('x')[1]);
                 }
                 else
                 {
@@ -1283,8 +1283,8 @@ namespace MisaRel
             {
                 if (sComboWH.Length > 0)
                 {
-                    playerWidth = Convert.ToInt32(sComboWH.Split("x"[0])[0]) + oFlashPlayer.AddPlayerWidth;
-                    playerHeight = Convert.ToInt32(sComboWH.Split("x"[0])[1]) + oFlashPlayer.AddPlayerHeight;
+                    playerWidth = Convert.ToInt32(sComboWH.Split('x')[0]) + oFlashPlayer.AddPlayerWidth;
+                    playerHeight = Convert.ToInt32(sComboWH.Split('x')[1]) + oFlashPlayer.AddPlayerHeight;
                 }
                 else
                 {
@@ -1361,7 +1361,7 @@ namespace MisaRel
                 {
                     if (File.Exists(imgFle))
                     {
-                        File.Copy(imgFle, OutputPath + "images" + @"\" + new FileInfo(imgFle).Name.ToString(), true);
+                        File.Copy(imgFle, OutputPath + "images" + @"\" + new FileInfo(imgFle).Name, true);
                     }
                 }
             }
@@ -1411,7 +1411,7 @@ namespace MisaRel
             {
                 if (File.Exists(imgFle))
                 {
-                    File.Copy(imgFle, OutputPath + "images" + @"\" + new FileInfo(imgFle).Name.ToString(), true);
+                    File.Copy(imgFle, OutputPath + "images" + @"\" + new FileInfo(imgFle).Name, true);
                 }
             }
             retVal = retVal.Replace("[PAGETITLE]", PageTitle);
