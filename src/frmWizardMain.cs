@@ -1239,7 +1239,7 @@ namespace MisaRel
                 if (this.PlayerOptions.ExternalFLVHosting != null)
                     baseUrl = this.PlayerOptions.ExternalFLVHosting;
 
-                string url = baseUrl + row.Cells[1].Value.ToString() + ".FLV";
+                string url = baseUrl + row.Cells[1].Value.ToString() + cEXT_FLVVIDEO;
                 string title = row.Cells[2].Value.ToString();
                 writer.WriteStartElement("video");
                 writer.WriteAttributeString("url", url);
