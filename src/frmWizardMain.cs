@@ -72,8 +72,7 @@ namespace MisaRel
 
         private void lnk4MoreInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("http://www.product-home.example/affiliateinfo.html");
-            ShellOpen(psi.FileName);
+            ShellOpen("http://www.product-home.example/affiliateinfo.html");
         }
 
         private void btn2ResetPresets_Click(object sender, EventArgs e)
