@@ -58,5 +58,16 @@ namespace MisaRel
         {
             return this.msName;
         }
+
+        public override bool Equals(object obj)
+        {
+            FlashPlayer oPlayer = obj as FlashPlayer;
+            return oPlayer != null && this.msName == oPlayer.msName;
+        }
+
+        public override int GetHashCode()
+        {
+            return this.msName.GetHashCode();
+        }
     }
 }

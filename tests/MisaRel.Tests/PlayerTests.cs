@@ -34,6 +34,18 @@ namespace MisaRel.Tests
             Assert.Equal(0, skin320.SelectedIndex);
             skinYouTube.SelectedIndex = 1;
             Assert.NotNull(preview.Image);
+
+            // The chosen player is kept when step 1 reloads the players.
+            var player = w.Get<ComboBox>("cmb3FlashPlayer");
+            player.Text = "Basic Player";
+            w.Next();
+            w.Click("btnBack");
+            w.Click("btnBack");
+            w.Click("btnBack");
+            w.Next();
+            w.Next();
+            Assert.Equal(3, w.Step);
+            Assert.Equal("Basic Player", player.Text);
             w.Form.Close();
         }
 
